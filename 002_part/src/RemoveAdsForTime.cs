@@ -45,9 +45,7 @@ public class RemoveAdsForTime : MonoBehaviour
 
   public void ShowPopUp()
     {
-        // Only the timed flag is checked here, so the panel can still reappear after permanent
-        // removal.
-        if (PlayerPrefs.GetInt("temp_remove_ads") == 1)
+        if (PlayerPrefs.GetInt("remove_ads") == 1 || PlayerPrefs.GetInt("temp_remove_ads") == 1)
         {
             return;
         }
